@@ -1,0 +1,149 @@
+using SolteNo.AppCode;
+using System;
+using System.Data;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SolteNo.Tests
+{
+    public class PrinterSetupTests : IDisposable
+    {
+        PrinterSetup dialog;
+
+        public PrinterSetupTests()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolteNo.db"));
+        }
+
+        public void Dispose()
+        {
+            if (dialog != null)
+            {
+                dialog.Dispose();
+            }
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        PrinterSetup Open()
+        {
+            if (dialog != null)
+            {
+                dialog.Dispose();
+            }
+            dialog = new PrinterSetup(new Form1());
+            dialog.Show();
+            return dialog;
+        }
+
+        void Set(string group, string printer, string size)
+        {
+            ComboBox combo_printer = Find<ComboBox>(dialog, "combo_dropdown_" + group);
+            ComboBox combo_size = Find<ComboBox>(dialog, group == "bill" ? "combo_dropdown_bil_size" : "combo_dropdown_kot_size");
+            combo_printer.SelectedIndex = combo_printer.FindStringExact(printer);
+            combo_size.SelectedIndex = combo_size.FindStringExact(size);
+            Find<Button>(dialog, "btn_set_" + group).PerformClick();
+        }
+
+        static DataTable Rows(string query)
+        {
+            return new SqlHelper().getDataSet(query).Tables[0];
+        }
+
+        [Fact]
+        public void MainWindowButtonOpensPrinterSetup()
+        {
+            Form1 main = new Form1();
+            main.Show();
+            PrinterSetup opened = null;
+            EventHandler close = (s, e) =>
+            {
+                opened = Application.OpenForms.OfType<PrinterSetup>().FirstOrDefault(f => f.Visible);
+                if (opened != null)
+                {
+                    opened.Close();
+                }
+            };
+            Application.Idle += close;
+            Find<Button>(main, "btn_printer_setup").PerformClick();
+            Application.Idle -= close;
+            main.Dispose();
+            Assert.NotNull(opened);
+        }
+
+        [Fact]
+        public void DialogListsPrintersAndSizesAndReselectsSavedOnes()
+        {
+            Open();
+            string[] installed = PrinterSettings.InstalledPrinters.Cast<string>().ToArray();
+            Assert.Equal(installed, Find<ComboBox>(dialog, "combo_dropdown_bill").Items.Cast<string>());
+            Assert.Equal(installed, Find<ComboBox>(dialog, "combo_dropdown_kot").Items.Cast<string>());
+            Assert.Equal(new[] { "58 mm", "72 mm", "80 mm" }, Find<ComboBox>(dialog, "combo_dropdown_kot_size").Items.Cast<PrintPaperSize>().Select(p => p.Name));
+            Assert.Equal(7, Find<TrackBar>(dialog, "trackBar1").Value);
+
+            Set("bill", "PDF", "80 mm");
+            Set("kot", "PDF", "72 mm");
+            Open();
+            Assert.Equal("PDF", Find<ComboBox>(dialog, "combo_dropdown_bill").Text);
+            Assert.Equal("80 mm", Find<ComboBox>(dialog, "combo_dropdown_bil_size").Text);
+            Assert.Equal("72 mm", Find<ComboBox>(dialog, "combo_dropdown_kot_size").Text);
+        }
+
+        [Fact]
+        public void SetBillPrinterKeepsOneTypeOneRow()
+        {
+            Open();
+            Set("bill", "PDF", "80 mm");
+            DataTable rows = Rows("select * from tbl_printer");
+            Assert.Single(rows.Rows);
+            Assert.Equal(new object[] { "PDF", 1L, "80 mm", 280L }, new[] { "name", "type", "resolution", "paperWidth" }.Select(c => rows.Rows[0][c]));
+
+            Set("bill", "PDF", "58 mm");
+            rows = Rows("select * from tbl_printer");
+            Assert.Single(rows.Rows);
+            Assert.Equal(new object[] { "58 mm", 190L }, new[] { "resolution", "paperWidth" }.Select(c => rows.Rows[0][c]));
+        }
+
+        [Fact]
+        public void SetKotPrinterLeavesBillRowAlone()
+        {
+            Open();
+            Set("bill", "PDF", "80 mm");
+            Set("kot", "PDF", "58 mm");
+            Set("kot", "PDF", "72 mm");
+            DataTable rows = Rows("select type, resolution, paperWidth from tbl_printer order by type");
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(new object[] { 1L, "80 mm", 280L }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 2L, "72 mm", 250L }, rows.Rows[1].ItemArray);
+        }
+
+        [Fact]
+        public void FontSliderStoresSizesInRatioAndIsShownAgain()
+        {
+            Open();
+            TrackBar slider = Find<TrackBar>(dialog, "trackBar1");
+            slider.Value = 14;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(slider, new object[] { EventArgs.Empty });
+            DataTable rows = Rows("select fsize_address, fsize_bill, fsize_title from tbl_font_size where Id=1");
+            Assert.Equal(new object[] { 12.0, 14.0, 20.0 }, rows.Rows[0].ItemArray);
+
+            Open();
+            Assert.Equal(14, Find<TrackBar>(dialog, "trackBar1").Value);
+        }
+
+        [Fact]
+        public void StoredFontSizeOutOfRangeLeavesSliderAtSeven()
+        {
+            new SqlHelper().InsertData("insert into tbl_font_size(Id,fsize_address,fsize_bill,fsize_title) values(1, 18, 21, 30)");
+            Open();
+            Assert.Equal(7, Find<TrackBar>(dialog, "trackBar1").Value);
+        }
+    }
+}
