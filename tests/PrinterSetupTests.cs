@@ -1,10 +1,13 @@
 using SolteNo.AppCode;
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -144,6 +147,57 @@ namespace SolteNo.Tests
             new SqlHelper().InsertData("insert into tbl_font_size(Id,fsize_address,fsize_bill,fsize_title) values(1, 18, 21, 30)");
             Open();
             Assert.Equal(7, Find<TrackBar>(dialog, "trackBar1").Value);
+        }
+
+        static string Run(string file, string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process process = Process.Start(info))
+            {
+                return process.StandardOutput.ReadToEnd();
+            }
+        }
+
+        // Clicks Test Bill and waits for the PDF that the cups-pdf queue writes into ~/PDF; returns its text.
+        string PrintTestBill()
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            string[] before = Directory.GetFiles(folder, "*.pdf");
+            Find<Button>(dialog, "btn_test_bill").PerformClick();
+            for (int i = 0; i < 120; i++)
+            {
+                Thread.Sleep(500);
+                string pdf = Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault();
+                string text = pdf == null ? "" : Run("pdftotext", "-bbox \"" + pdf + "\" -");
+                if (text.Contains("103.46"))
+                {
+                    return text;
+                }
+            }
+            return "";
+        }
+
+        [Fact]
+        public void TestBillPrintsOnBillPrinterWithinPaperWidth()
+        {
+            Open();
+            Set("bill", "PDF", "58 mm");
+            string text = PrintTestBill();
+            string[] words = text.Split('\n').Where(l => l.Contains("<word")).Select(l => l.Substring(l.IndexOf('>') + 1).Replace("</word>", "")).ToArray();
+            Assert.Equal("Hotel Solteno", string.Join(" ", words.Take(2)));
+            Assert.Contains("Butter Roti 3 60 180", string.Join(" ", words));
+            Assert.Equal("103.46", words.Last());
+            // Page and text stay within 58 mm paper: 190 hundredths of an inch, 136.8 points, and the
+            // half point by which Mono draws text right of where it is measured.
+            Assert.All(Regex.Matches(text, "(width|xMax)=\"([0-9.]+)\"").Cast<Match>(), m => Assert.True(double.Parse(m.Groups[2].Value) <= 137.3, m.Value));
+        }
+
+        [Fact]
+        public void TestBillWithNoBillPrinterPrintsOnDefaultPrinter()
+        {
+            Open();
+            Assert.Contains("103.46", PrintTestBill());
         }
     }
 }
