@@ -35,7 +35,7 @@ namespace SolteNo.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        PrinterSetup Open()
+        void Open()
         {
             if (dialog != null)
             {
@@ -43,7 +43,6 @@ namespace SolteNo.Tests
             }
             dialog = new PrinterSetup(new Form1());
             dialog.Show();
-            return dialog;
         }
 
         void Set(string group, string printer, string size)
