@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -208,6 +209,11 @@ namespace SolteNo
                 string name = dr["name"].ToString();
                 found = true;
             }
+            // With the saved printer not installed and none chosen, there is nothing to save.
+            if (combo_dropdown_bill.SelectedValue == null)
+            {
+                return;
+            }
             // Single quotes are doubled so the name can sit inside a SQL string literal.
             string printer_name = combo_dropdown_bill.SelectedValue.ToString().Replace("'", "''");
             if (!found)
@@ -244,6 +250,10 @@ namespace SolteNo
             {
                 string name = dr["name"].ToString();
                 found = true;
+            }
+            if (combo_dropdown_kot.SelectedValue == null)
+            {
+                return;
             }
             string printer_name = combo_dropdown_kot.SelectedValue.ToString().Replace("'", "''");
             if (!found)
@@ -296,12 +306,12 @@ namespace SolteNo
             }
             try
             {
-                string query = "Update tbl_font_size set fsize_address=" + address_f + " , fsize_bill=" + size + " , fsize_title=" + title_final + " where  Id = 1" ;
+                string query = "Update tbl_font_size set fsize_address=" + address_f.ToString(CultureInfo.InvariantCulture) + " , fsize_bill=" + size + " , fsize_title=" + title_final.ToString(CultureInfo.InvariantCulture) + " where  Id = 1" ;
                 sqlhelper.InsertData(query);
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -322,13 +332,13 @@ namespace SolteNo
           
             try
             {
-                // Any parse or print error is swallowed, so a failed test shows nothing.
+                // Any parse or print error is shown to the user.
                 ReceivedJson bis = Newtonsoft.Json.JsonConvert.DeserializeObject<ReceivedJson>(testdata);
                 frm.TakeAction(bis);
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
     }

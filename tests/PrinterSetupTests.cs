@@ -2,6 +2,7 @@ using SolteNo.AppCode;
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -130,14 +131,43 @@ namespace SolteNo.Tests
         public void FontSliderStoresSizesInRatioAndIsShownAgain()
         {
             Open();
-            TrackBar slider = Find<TrackBar>(dialog, "trackBar1");
-            slider.Value = 14;
-            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(slider, new object[] { EventArgs.Empty });
+            Scroll(14);
             DataTable rows = Rows("select fsize_address, fsize_bill, fsize_title from tbl_font_size where Id=1");
             Assert.Equal(new object[] { 12.0, 14.0, 20.0 }, rows.Rows[0].ItemArray);
 
             Open();
             Assert.Equal(14, Find<TrackBar>(dialog, "trackBar1").Value);
+
+            // A culture with a decimal comma still stores fractional sizes.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Scroll(8);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            rows = Rows("select fsize_address, fsize_bill, fsize_title from tbl_font_size where Id=1");
+            Assert.Equal(new object[] { 6.857, 8.0, 11.429 }, rows.Rows[0].ItemArray);
+        }
+
+        void Scroll(int value)
+        {
+            TrackBar slider = Find<TrackBar>(dialog, "trackBar1");
+            slider.Value = value;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(slider, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void SetWithSavedPrinterNotInstalledKeepsSavedRows()
+        {
+            new SqlHelper().InsertData("insert into tbl_printer(name,type,resolution,paperWidth) values('Gone', 1, '80 mm', 280), ('Gone', 2, '72 mm', 250)");
+            Open();
+            Find<Button>(dialog, "btn_set_bill").PerformClick();
+            Find<Button>(dialog, "btn_set_kot").PerformClick();
+            Assert.Equal(new[] { "Gone", "Gone" }, Rows("select name from tbl_printer").Rows.Cast<DataRow>().Select(r => r["name"]));
         }
 
         [Fact]
