@@ -93,20 +93,20 @@ namespace SolteNo
             // Name is shown and stored as resolution, while paperWidth is the bound value.
             // Renaming an entry stops saved choices from being found.
             List<PrintPaperSize> Sizes = new List<PrintPaperSize>();
-            PrintPaperSize size_a4= new PrintPaperSize();
-            size_a4.name = "58 mm";
-            size_a4.paperWidth = 190;
-            Sizes.Add(size_a4);
+            PrintPaperSize size_58 = new PrintPaperSize();
+            size_58.name = "58 mm";
+            size_58.paperWidth = 190;
+            Sizes.Add(size_58);
 
-            PrintPaperSize size_a4_72 = new PrintPaperSize();
-            size_a4_72.name = "72 mm";
-            size_a4_72.paperWidth = 250;
-            Sizes.Add(size_a4_72);
+            PrintPaperSize size_72 = new PrintPaperSize();
+            size_72.name = "72 mm";
+            size_72.paperWidth = 250;
+            Sizes.Add(size_72);
 
-            PrintPaperSize size_a4_000 = new PrintPaperSize();
-            size_a4_000.name = "80 mm";
-            size_a4_000.paperWidth = 280;
-            Sizes.Add(size_a4_000);
+            PrintPaperSize size_80 = new PrintPaperSize();
+            size_80.name = "80 mm";
+            size_80.paperWidth = 280;
+            Sizes.Add(size_80);
 
             return Sizes;
       }
@@ -333,8 +333,8 @@ namespace SolteNo
             try
             {
                 // Any parse or print error is shown to the user.
-                ReceivedJson bis = Newtonsoft.Json.JsonConvert.DeserializeObject<ReceivedJson>(testdata);
-                frm.TakeAction(bis);
+                ReceivedJson json = Newtonsoft.Json.JsonConvert.DeserializeObject<ReceivedJson>(testdata);
+                frm.TakeAction(json);
             }
             catch (Exception ex)
             {
