@@ -46,8 +46,7 @@ namespace SolteNo
             {
                 DataSet getfont = sqlhelper.getDataSet("select * from tbl_font_size where Id=" + 1);
 
-                DataTable sub_font = new DataTable();
-                sub_font = getfont.Tables[0];
+                DataTable sub_font = getfont.Tables[0];
 
                 foreach (DataRow dr in sub_font.Rows)
                 {
@@ -160,8 +159,7 @@ namespace SolteNo
             combo_dropdown_kot.DataSource = kot_printer;
 
             DataSet getPrinter = sqlhelper.getDataSet("select * from tbl_printer");
-            DataTable sub_printers = new DataTable();
-            sub_printers = getPrinter.Tables[0];
+            DataTable sub_printers = getPrinter.Tables[0];
 
             foreach (DataRow dr in sub_printers.Rows)
             {
@@ -200,13 +198,11 @@ namespace SolteNo
         {
             DataSet getPrinter = sqlhelper.getDataSet("select * from tbl_printer where type=" + 1);
 
-            DataTable sub_printers = new DataTable();
-            sub_printers = getPrinter.Tables[0];
+            DataTable sub_printers = getPrinter.Tables[0];
             bool found = false;
-            // Only the presence of a row matters; the name read here is not used.
+            // Only the presence of a row matters.
             foreach (DataRow dr in sub_printers.Rows)
             {
-                string name = dr["name"].ToString();
                 found = true;
             }
             // With the saved printer not installed and none chosen, there is nothing to save.
@@ -243,12 +239,10 @@ namespace SolteNo
             // KOT settings are stored as type 2; otherwise this mirrors the bill handler.
             DataSet getPrinter = sqlhelper.getDataSet("select * from tbl_printer where type=" + 2);
 
-            DataTable sub_printers = new DataTable();
-            sub_printers = getPrinter.Tables[0];
+            DataTable sub_printers = getPrinter.Tables[0];
             bool found = false;
             foreach (DataRow dr in sub_printers.Rows)
             {
-                string name = dr["name"].ToString();
                 found = true;
             }
             if (combo_dropdown_kot.SelectedValue == null)
@@ -287,13 +281,10 @@ namespace SolteNo
 
             double title = size_title * diff;
 
-            double title_final = Math.Round((float)title, 3, MidpointRounding.AwayFromZero);
-            double address = size / size_bill;
+            double title_final = Math.Round(title, 3, MidpointRounding.AwayFromZero);
+            double address_final = size_address * diff;
 
-
-            double address_final = size_address * address;
-
-            double address_f = Math.Round((float)address_final, 3, MidpointRounding.AwayFromZero);
+            double address_f = Math.Round(address_final, 3, MidpointRounding.AwayFromZero);
             try
             {
                 // Seeds row Id 1 with the defaults 6, 7 and 10 so the update below has a row to
