@@ -196,6 +196,11 @@ namespace SolteNo
 **/
         private void btn_set_bill_Click(object sender, EventArgs e)
         {
+            // With the saved printer not installed and none chosen, there is nothing to save.
+            if (combo_dropdown_bill.SelectedValue == null)
+            {
+                return;
+            }
             DataSet getPrinter = sqlhelper.getDataSet("select * from tbl_printer where type=" + 1);
 
             DataTable sub_printers = getPrinter.Tables[0];
@@ -204,11 +209,6 @@ namespace SolteNo
             foreach (DataRow dr in sub_printers.Rows)
             {
                 found = true;
-            }
-            // With the saved printer not installed and none chosen, there is nothing to save.
-            if (combo_dropdown_bill.SelectedValue == null)
-            {
-                return;
             }
             // Single quotes are doubled so the name can sit inside a SQL string literal.
             string printer_name = combo_dropdown_bill.SelectedValue.ToString().Replace("'", "''");
@@ -236,6 +236,10 @@ namespace SolteNo
 **/
         private void btn_set_kot_Click(object sender, EventArgs e)
         {
+            if (combo_dropdown_kot.SelectedValue == null)
+            {
+                return;
+            }
             // KOT settings are stored as type 2; otherwise this mirrors the bill handler.
             DataSet getPrinter = sqlhelper.getDataSet("select * from tbl_printer where type=" + 2);
 
@@ -244,10 +248,6 @@ namespace SolteNo
             foreach (DataRow dr in sub_printers.Rows)
             {
                 found = true;
-            }
-            if (combo_dropdown_kot.SelectedValue == null)
-            {
-                return;
             }
             string printer_name = combo_dropdown_kot.SelectedValue.ToString().Replace("'", "''");
             if (!found)
